@@ -1,12 +1,16 @@
 using System;
 using System.IO;
-using Generic;
 using Xunit;
 
 namespace Generic.Tests
 {
     public class GenericTests
     {
+        private Boy shorter = new Boy("a", 165);
+        private Boy taller = new Boy("b", 175);
+        private Girl heavier = new Girl("c", 120);
+        private Girl lighter = new Girl("d", 80);
+
         [Fact]
         public void MainPrintsTheFourWinners()
         {
@@ -31,10 +35,6 @@ namespace Generic.Tests
         [Fact]
         public void CompareReturnsTheBetterOrTheSecondOnATie()
         {
-            Boy shorter = new Boy("a", 165);
-            Boy taller = new Boy("b", 175);
-            Girl heavier = new Girl("c", 120);
-            Girl lighter = new Girl("d", 80);
             Boy twin = new Boy("e", 175);
 
             Assert.Same(taller, new Compare<Boy>().WhoIsBetter(taller, shorter));
@@ -46,10 +46,6 @@ namespace Generic.Tests
         public void CompareOldPicksTheBetterOfLikeTypesElseObj2()
         {
             CompareOld compare = new CompareOld();
-            Boy shorter = new Boy("a", 165);
-            Boy taller = new Boy("b", 175);
-            Girl heavier = new Girl("c", 120);
-            Girl lighter = new Girl("d", 80);
 
             Assert.Same(taller, compare.WhoIsBetter(taller, shorter));
             Assert.Same(lighter, compare.WhoIsBetter(lighter, heavier));
