@@ -58,8 +58,8 @@ namespace Generic.Tests
         [Fact]
         public void CompareToAnotherTypeThrows()
         {
-            Assert.Throws<InvalidCastException>(() => new Boy("a", 165).CompareTo(new Girl("b", 80)));
-            Assert.Throws<InvalidCastException>(() => new Girl("b", 80).CompareTo(new Boy("a", 165)));
+            Assert.Throws<InvalidCastException>(() => shorter.CompareTo(lighter));
+            Assert.Throws<InvalidCastException>(() => lighter.CompareTo(shorter));
         }
     }
 }
